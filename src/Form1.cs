@@ -59,6 +59,7 @@ namespace WF_Game_Mines
             for (int i = 0; i < old_size; i++)
                 for (int j = 0; j < old_size; j++)
                 {
+                    buttons[i, j].Font.Dispose();
                     buttons[i, j].Dispose();
                 }
 
@@ -112,8 +113,9 @@ namespace WF_Game_Mines
                             is_dem_nguoc = true;
                         }
 
-                        // A cell that is already revealed does not count as a move.
-                        if (mark[i, j] == 1) continue;
+                        // A cell that is already revealed does not count as a move, and a won or
+                        // lost board takes no more clicks until Restart.
+                        if (mark[i, j] == 1 || label_win.Visible || label_lose.Visible) continue;
                         num_move++;
                         if (mang[i, j] == -1)
                         {
@@ -239,8 +241,8 @@ namespace WF_Game_Mines
             if (is_dem_nguoc)
             {
                 // Splits the elapsed seconds into mm:ss with zero padding. For example, 75 seconds
-                // gives "01:15".
-                int time = get_time_now() - time_start;
+                // gives "01:15". A game that crosses midnight wraps round the day.
+                int time = (get_time_now() - time_start + 86400) % 86400;
                 string s = "";
                 if (time / 60 < 10) s += "0" + (time / 60).ToString() + ":";
                 else s += (time / 60).ToString() + ":";
@@ -259,8 +261,7 @@ namespace WF_Game_Mines
 
         private int get_time_now()
         {
-            // Seconds since local midnight. Elapsed time is the difference of two of these, so a
-            // game that crosses midnight shows a negative value.
+            // Seconds since local midnight. Elapsed time is the difference of two of these.
             int silent_empty = (DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second);
 
             return silent_empty;

@@ -56,6 +56,11 @@ namespace WF_Game_Mines.Tests
             Cells[mine.X, mine.Y].PerformClick();
         }
 
+        void ClickEveryCell()
+        {
+            foreach (Button cell in Cells) cell.PerformClick();
+        }
+
         // Lets the 200 ms timer tick until the condition holds, five seconds at the most.
         static void Pump(Func<bool> done)
         {
@@ -207,12 +212,18 @@ namespace WF_Game_Mines.Tests
             Assert.True(Find<Label>("label_lose").Visible);
             AssertBoardShown();
             Assert.Equal(before + 1, History("label_lose_8"));
+
+            // The lost board takes no more clicks: other mines add no loss, and no move is counted.
+            int moves = Field<int>("num_move");
+            ClickEveryCell();
+            Assert.Equal(before + 1, History("label_lose_8"));
+            Assert.Equal(moves, Field<int>("num_move"));
         }
 
         [Fact]
         public void OpeningEverySafeCellWinsOnTheNextTick()
         {
-            int before = History("label_count_8");
+            int before = History("label_count_8"), losses = History("label_lose_8");
             StartGame(3, 3);
 
             foreach (Point p in AllCells(8))
@@ -223,6 +234,9 @@ namespace WF_Game_Mines.Tests
             Assert.True(Find<Label>("label_win").Visible);
             AssertBoardShown();
             Assert.Equal(before + 1, History("label_count_8"));
+
+            ClickEveryCell();
+            Assert.Equal(losses, History("label_lose_8"));
         }
 
         [Fact]
