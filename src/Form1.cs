@@ -262,9 +262,7 @@ namespace WF_Game_Mines
         private int get_time_now()
         {
             // Seconds since local midnight. Elapsed time is the difference of two of these.
-            int silent_empty = (DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second);
-
-            return silent_empty;
+            return DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second;
         }
 
         private void button_hint_Click(object sender, EventArgs e)
