@@ -21,7 +21,7 @@ namespace WF_Game_Mines
         /// <summary>
         /// This value is overwritten by create_bomb on every first click.
         /// </summary>
-        int num_bomnb = 8;
+        int num_bomb = 8;
         /// <summary>
         /// Offsets of the eight neighbours in row-major order. d_i and d_j are indexed together.
         /// </summary>
@@ -213,8 +213,8 @@ namespace WF_Game_Mines
                 }
             // The upper bound is exclusive, so the count runs from size+2 to size+5. For an 8x8
             // board that gives 10 to 13 mines.
-            num_bomnb = random.Next(size + 2, size + 6);
-            for (int i = 0; i < num_bomnb; i++)
+            num_bomb = random.Next(size + 2, size + 6);
+            for (int i = 0; i < num_bomb; i++)
             {
                 int x = random.Next(0, size);
                 int y = random.Next(0, size);
